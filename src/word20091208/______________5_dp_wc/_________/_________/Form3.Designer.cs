@@ -1211,7 +1211,12 @@ namespace word20091208
             // 
             this.GSSJ.FormattingEnabled = true;
             this.GSSJ.Items.AddRange(new object[] {
-            "22"});
+            "12",
+            "16",
+            "18",
+            "22",
+            "26",
+            "31"});
             this.GSSJ.Location = new System.Drawing.Point(132, 181);
             this.GSSJ.Name = "GSSJ";
             this.GSSJ.Size = new System.Drawing.Size(47, 20);

@@ -485,6 +485,8 @@ namespace word20091208
         {
            try
            {
+                gssdwzl = Lgssdwzl.Text;
+                gsspdl  = Lgsspdl.Text;
                 string jcmc = JCTS01.Text;//提斜名称
                 double jcpd = System.Convert.ToDouble(JCTS02.Text);//坡度
                 double jccd = System.Convert.ToDouble(JCTS03.Text);//长度
@@ -937,8 +939,7 @@ namespace word20091208
         {
             try
             {
-                gssdwzl = "1.67";
-                gsspdl  = "329.5";
+                GSSJ_SelectedIndexChanged(sender, e);
 
                 string xdmc  = XDMC.Text.ToString();
                 double xdpd  = System.Convert.ToDouble(XDPD.Text);
