@@ -10,33 +10,33 @@ namespace word20091208.Tests
         [Fact]
         public void ChoosingAModelFillsItsFigures()
         {
-            using (Form3 form = Ui.ShowEndlessRope())
+            using (Form3 form = User.ShowEndlessRope())
             {
-                Ui.Choose(form, "JCXH", "SQ-80/55B无极绳");
-                Assert.Equal("55", Ui.Text(form, "JCGL"));
-                Assert.Equal("0.67/1.12", Ui.Text(form, "EDSS"));
-                Assert.Equal("0.67", Ui.Text(form, "YXSS"));
-                Assert.Equal("65", Ui.Text(form, "ZDQYL"));
+                User.Choose(form, "JCXH", "SQ-80/55B无极绳");
+                Assert.Equal("55", User.Text(form, "JCGL"));
+                Assert.Equal("0.67/1.12", User.Text(form, "EDSS"));
+                Assert.Equal("0.67", User.Text(form, "YXSS"));
+                Assert.Equal("65", User.Text(form, "ZDQYL"));
             }
         }
 
         [Fact]
         public void ChoosingARopeShowsItsFigures()
         {
-            using (Form3 form = Ui.ShowEndlessRope())
+            using (Form3 form = User.ShowEndlessRope())
             {
-                Ui.Choose(form, "GSSJ", "26");
-                Assert.Equal("2.34kg/m", Ui.Text(form, "DWZL"));
-                Assert.Equal("485.5kN", Ui.Text(form, "PDL"));
+                User.Choose(form, "GSSJ", "26");
+                Assert.Equal("2.34kg/m", User.Text(form, "DWZL"));
+                Assert.Equal("485.5kN", User.Text(form, "PDL"));
             }
         }
 
         [Fact]
         public void CalculateWritesTheCalculationWhenItPasses()
         {
-            using (Form3 form = Ui.ShowEndlessRope())
+            using (Form3 form = User.ShowEndlessRope())
             {
-                string[] doc = Ui.Document(Ui.Find<Button>(form, "button1").PerformClick);
+                string[] doc = User.Document(User.Find<Button>(form, "button1").PerformClick);
 
                 Assert.Equal(45, doc.Length);
                 Assert.Equal("\u3000\u3000≈40.87kN＜50kN", doc[15]);
@@ -48,11 +48,11 @@ namespace word20091208.Tests
         [Fact]
         public void CalculateUsesTheChosenRope()
         {
-            using (Form3 form = Ui.ShowEndlessRope())
+            using (Form3 form = User.ShowEndlessRope())
             {
-                Ui.Choose(form, "GSSJ", "26");
-                Ui.Choose(form, "QYSBZZ", "15");
-                string[] doc = Ui.Document(Ui.Find<Button>(form, "button1").PerformClick);
+                User.Choose(form, "GSSJ", "26");
+                User.Choose(form, "QYSBZZ", "15");
+                string[] doc = User.Document(User.Find<Button>(form, "button1").PerformClick);
 
                 Assert.Equal("\u3000\u3000qR—单位长度钢丝绳的重量，2.34kg/m；", doc[9]);
                 Assert.Equal("\u3000\u3000Qz—钢丝绳破断拉力总和，485.5kN；", doc[35]);
@@ -62,27 +62,27 @@ namespace word20091208.Tests
         [Fact]
         public void CalculateSaysWhyItFailsAndWritesNothing()
         {
-            using (Form3 form = Ui.ShowEndlessRope())
+            using (Form3 form = User.ShowEndlessRope())
             {
-                Button button1 = Ui.Find<Button>(form, "button1");
+                Button button1 = User.Find<Button>(form, "button1");
                 string text = null;
 
-                Ui.Choose(form, "QYSBZZ", "30");
-                Assert.Empty(Ui.Document(button1.PerformClick, out text));
+                User.Choose(form, "QYSBZZ", "30");
+                Assert.Empty(User.Document(button1.PerformClick, out text));
                 Assert.Equal("所需牵引力为56.77kN>50,绞车牵引能力不能满足牵引30t的要求，请调整参数（牵引设备总重）！", text);
 
-                Ui.Choose(form, "QYSBZZ", "20");
-                Ui.Choose(form, "GSSJ", "12");
-                Assert.Empty(Ui.Document(button1.PerformClick, out text));
+                User.Choose(form, "QYSBZZ", "20");
+                User.Choose(form, "GSSJ", "12");
+                Assert.Empty(User.Document(button1.PerformClick, out text));
                 Assert.Equal("钢丝绳的安全系数为2.43<4，不能满足要求，请调整参数（牵引设备总重重）！", text);
 
-                Ui.Choose(form, "GSSJ", "26");
-                Assert.Empty(Ui.Document(button1.PerformClick, out text));
+                User.Choose(form, "GSSJ", "26");
+                Assert.Empty(User.Document(button1.PerformClick, out text));
                 Assert.Equal("绞车功率富余系数为1.0734小于1.1，不能满足要求，请调整参数（牵引设备总重重）！", text);
 
-                Ui.Choose(form, "GSSJ", "22");
-                Ui.Find<TextBox>(form, "XDCD").Text = "长";
-                Assert.Empty(Ui.Document(button1.PerformClick, out text));
+                User.Choose(form, "GSSJ", "22");
+                User.Find<TextBox>(form, "XDCD").Text = "长";
+                Assert.Empty(User.Document(button1.PerformClick, out text));
                 Assert.Equal("出现错误，请检查输入的是否正确！使用软件时请先打开word文档！", text);
             }
         }

@@ -10,20 +10,20 @@ namespace word20091208.Tests
         [Fact]
         public void Form3LoadsTheListsFromSetIni()
         {
-            using (Form3 form = Ui.Show())
+            using (Form3 form = User.Show())
             {
-                ComboBox jc = Ui.Find<ComboBox>(form, "JCTS04");
+                ComboBox jc = User.Find<ComboBox>(form, "JCTS04");
                 Assert.Equal(5, jc.Items.Count);
                 Assert.Equal("JSDB-19双速多用途", jc.Items[4]);
                 Assert.Equal("JD-1.6", jc.Text);
-                Assert.Equal("16", Ui.Text(form, "LJCqyl"));
-                Assert.Equal("72", Ui.Text(form, "LJCqsd"));
-                Assert.Equal("25", Ui.Text(form, "LJCgl"));
-                Assert.Equal(3, Ui.Find<ComboBox>(form, "JCTS05").Items.Count);
-                Assert.Equal("219", Ui.Text(form, "Lgsspdl"));
-                Assert.Equal(3, Ui.Find<ComboBox>(form, "JCTS06").Items.Count);
-                Assert.Equal("12", Ui.Text(form, "JCTS07"));
-                Assert.Equal("13.5", Ui.Text(form, "JCTS11"));
+                Assert.Equal("16", User.Text(form, "LJCqyl"));
+                Assert.Equal("72", User.Text(form, "LJCqsd"));
+                Assert.Equal("25", User.Text(form, "LJCgl"));
+                Assert.Equal(3, User.Find<ComboBox>(form, "JCTS05").Items.Count);
+                Assert.Equal("219", User.Text(form, "Lgsspdl"));
+                Assert.Equal(3, User.Find<ComboBox>(form, "JCTS06").Items.Count);
+                Assert.Equal("12", User.Text(form, "JCTS07"));
+                Assert.Equal("13.5", User.Text(form, "JCTS11"));
             }
         }
 

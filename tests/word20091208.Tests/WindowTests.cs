@@ -12,7 +12,7 @@ namespace word20091208.Tests
         [Fact]
         public void ClosingHidesToTheTrayAndALeftClickBringsItBack()
         {
-            using (Form3 form = Ui.Show())
+            using (Form3 form = User.Show())
             {
                 NotifyIcon icon = (NotifyIcon)typeof(Form3).GetField("notifyIcon1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 MethodInfo mouseDown = typeof(NotifyIcon).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -33,29 +33,29 @@ namespace word20091208.Tests
         [Fact]
         public void AtAnEdgeTheWindowSlidesAwayAndComesBackUnderTheMouse()
         {
-            using (Form3 form = Ui.Show())
+            using (Form3 form = User.Show())
             {
                 int right = Screen.PrimaryScreen.Bounds.Width;
 
                 Cursor.Position = new Point(right - 1, 500);
                 form.Location = new Point(100, 0);
-                Ui.Pump(300);
+                User.Pump(300);
                 Assert.Equal(new Point(100, 2 - form.Height), form.Location);
 
                 Cursor.Position = new Point(150, 1);
-                Ui.Pump(300);
+                User.Pump(300);
                 Assert.Equal(new Point(100, 0), form.Location);
 
                 form.Location = new Point(0, 100);
-                Ui.Pump(300);
+                User.Pump(300);
                 Assert.Equal(new Point(2 - form.Width, 100), form.Location);
 
                 form.Location = new Point(right - form.Width, 100);
-                Ui.Pump(300);
+                User.Pump(300);
                 Assert.Equal(new Point(right - 2, 100), form.Location);
 
                 form.Location = new Point(100, 100);
-                Ui.Pump(300);
+                User.Pump(300);
                 Assert.Equal(new Point(100, 100), form.Location);
             }
         }
@@ -75,14 +75,14 @@ namespace word20091208.Tests
         [Fact]
         public void FullWidthTypingArrivesHalfWidth()
         {
-            using (Form3 form = Ui.ShowEndlessRope())
+            using (Form3 form = User.ShowEndlessRope())
             {
-                Type(Ui.Find<TextBox>(form, "XDMC"), "１４３１０轨运顺");
-                Type(Ui.Find<TextBox>(form, "XDCD"), "９００．５");
-                Assert.Equal("14310轨运顺", Ui.Text(form, "XDMC"));
-                Assert.Equal("900.5", Ui.Text(form, "XDCD"));
+                Type(User.Find<TextBox>(form, "XDMC"), "１４３１０轨运顺");
+                Type(User.Find<TextBox>(form, "XDCD"), "９００．５");
+                Assert.Equal("14310轨运顺", User.Text(form, "XDMC"));
+                Assert.Equal("900.5", User.Text(form, "XDCD"));
 
-                string[] doc = Ui.Document(Ui.Find<Button>(form, "button1").PerformClick);
+                string[] doc = User.Document(User.Find<Button>(form, "button1").PerformClick);
                 Assert.Equal("\u3000\u3000L—运输距离,900.5m；", doc[10]);
             }
         }

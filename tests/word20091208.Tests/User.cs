@@ -9,8 +9,8 @@ using Xunit;
 
 namespace word20091208.Tests
 {
-    //测试用：像 Main 那样显示 Form3，在窗体上选择、点击，读 Word 文档与消息框
-    internal static class Ui
+    //测试用：像用户那样操作；像 Main 那样显示 Form3，在窗体上选择、点击，读 Word 文档与消息框
+    internal static class User
     {
         public static Form3 Show()
         {
