@@ -42,6 +42,10 @@ namespace word20091208.Tests
                 Assert.Equal("\u3000\u3000≈40.87kN＜50kN", doc[15]);
                 Assert.Equal("\u3000\u3000=1.1439", doc[27]);
                 Assert.Equal("\u3000\u3000n=7.52＞[n]=4", doc[42]);
+
+                User.Choose(form, "JCXH", "SQ-1200/132无极绳");
+                doc = User.Document(User.Find<Button>(form, "button1").PerformClick);
+                Assert.Equal("\u3000\u3000v—牵引重车时速度，v=1m/s；", doc[20]);
             }
         }
 

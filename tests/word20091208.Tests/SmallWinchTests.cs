@@ -76,6 +76,10 @@ namespace word20091208.Tests
                 Assert.StartsWith("\u3000\u300025°提斜坡度最大为25°，长50m，使用JSDB-19双速多用途绞车运输", doc[0]);
                 Assert.Equal("\u3000\u3000  = 59.54kN", doc[22]);
                 Assert.Equal("\u3000\u3000安全系数:N=F/P=485.5/59.54=8.15>6.5", doc[24]);
+
+                User.Choose(form, "ZLG", "9.8");
+                doc = User.Document(User.Find<Button>(form, "button2").PerformClick);
+                Assert.Equal("\u3000\u3000（1）计算绳端允许最大载荷132.3kN", doc[11]);
             }
         }
 
@@ -170,8 +174,10 @@ namespace word20091208.Tests
                 Assert.StartsWith("\u3000\u3000连好1#、2#两部对拉绞车的钩头，摘除车辆掩车器，2#绞车司机给1#绞车司机发提车信号", doc[0]);
 
                 User.Choose(form, "CBjcsx2", "人力推车");
+                User.Choose(form, "CBtx", "掩车器");
                 doc = User.Document(button4.PerformClick);
                 Assert.Equal(3, doc.Length);
+                Assert.Contains("斜巷上部掩车器", doc[1]);
                 Assert.StartsWith("\u3000\u300025°提斜上车场绞车司机到位后", doc[0]);
                 Assert.StartsWith("\u3000\u3000摘除车辆的掩车器，施工人员采用人力推车的方式将设备车辆推至2#绞车", doc[2]);
 

@@ -533,7 +533,7 @@ namespace word20091208
 
                 
                 h11 = "L—斜巷长度，" + jccd + "米；";
-                h12 = "（1）计算绳端允许最大载荷" + dzsb* 10 +"kN";
+                h12 = "（1）计算绳端允许最大载荷" + dzsb* swArg +"kN";
                 h13 = "        Pmax-qL(sinβ+ f2cosβ)"; ;
                 h14 = "Wmax＝─────────────────";
                 h15 = "       　　 sinα+ f1cosα"; ;
@@ -789,14 +789,14 @@ namespace word20091208
 
                 }
 
-                if (tx != "无")
-                {
-                    sx_st4 = "提升车辆接近斜巷下部" + tx + "时，下车场信把工及时打开斜巷下部" + tx + "，车辆通过后及时关闭。";
-                }
-
                 if (tx2 != "无")
                 {
-                    yssb_st5 = "提升车辆接近斜巷上部" + tx2 + "时，上车场信把工及时打开斜巷上部" + tx2 + "，车辆通过后及时关闭。";
+                    sx_st4 = "提升车辆接近斜巷下部" + tx2 + "时，下车场信把工及时打开斜巷下部" + tx2 + "，车辆通过后及时关闭。";
+                }
+
+                if (tx != "无")
+                {
+                    yssb_st5 = "提升车辆接近斜巷上部" + tx + "时，上车场信把工及时打开斜巷上部" + tx + "，车辆通过后及时关闭。";
                 }
 
                 WordHelper word = new WordHelper();
@@ -1100,7 +1100,7 @@ namespace word20091208
                         path = System.IO.Directory.GetCurrentDirectory();
                         object Filename = path + @"\template.doc";                  //模板位置
                         object NewTemplate = Microsoft.Office.Interop.Word.WdDocumentType.wdTypeDocument;      //Word文档类型
-                        m_wordApp.Documents.Add(ref Filename, ref ReadOnly, ref NewTemplate, ref visible);
+                        doc = m_wordApp.Documents.Add(ref Filename, ref ReadOnly, ref NewTemplate, ref visible);
                     }
 
                     //创建Selection对象
@@ -1160,8 +1160,8 @@ namespace word20091208
 
                 case "SQ-1200/132无极绳":
                     JCGL.Text  = "132"; 
-                    EDSS.Text  = "1";
-                    YXSS.Text  = "0~3";
+                    EDSS.Text  = "0~3";
+                    YXSS.Text  = "1";
                     ZDQYL.Text = "90";
                     break;
 
