@@ -1,5 +1,5 @@
 // 替身：Microsoft Word 及其互操作程序集 Microsoft.Office.Interop.Word。
-// Word 是本程序往里写的宿主程序，这里没有；只写 Form32.cs 与 WordHelper 用到的成员。
+// Word 是本程序往里写的宿主程序，这里没有；只写 Form3.cs 与 WordHelper 用到的成员。
 // 打开的文档是环境变量 WORD_DOCUMENT 指定的 UTF-8 文本文件：输入的文字追加在文件末尾，
 // 段落标记是换行，首行缩进 N 个字符即段首 N 个全角空格。
 using System;
