@@ -495,7 +495,7 @@ namespace word20091208
                 string zzsb = JCTS06.Text;//运输设备型号
                 double zzsbzl= System.Convert.ToDouble(JCTS07.Text);//设备自重，t
                 string yssb = JCTS08.Text;
-                double swArg = System.Convert.ToDouble(ZLG.Text);
+                double zlg = System.Convert.ToDouble(ZLG.Text);
                 double dczl = System.Convert.ToDouble(JCTS09.Text);
                 double dczs = System.Convert.ToDouble(JCTS10.Text);//单钩提升车数
                 double dzsb = System.Convert.ToDouble(JCTS11.Text);//单钩设备总重
@@ -529,19 +529,19 @@ namespace word20091208
                 h8  = "f1—矿车与轨道之间的阻力系数，0.015；"                                    ;
                 h9  = "f2—钢丝绳牵引阻力系数，0.15；"                                          ;
 
-                h10 = "q—钢丝绳单位重量，"+ System.Convert.ToDouble(gssdwzl)*swArg + "N/m("+gssdwzl  +"kg/m)；重力加速度，g="+swArg+"N/kg；";
+                h10 = "q—钢丝绳单位重量，"+ System.Convert.ToDouble(gssdwzl)*zlg + "N/m("+gssdwzl  +"kg/m)；重力加速度，g="+zlg+"N/kg；";
 
                 
                 h11 = "L—斜巷长度，" + jccd + "米；";
-                h12 = "（1）计算绳端允许最大载荷" + dzsb* swArg +"kN";
+                h12 = "（1）计算绳端允许最大载荷" + dzsb* zlg +"kN";
                 h13 = "        Pmax-qL(sinβ+ f2cosβ)"; ;
                 h14 = "Wmax＝─────────────────";
                 h15 = "       　　 sinα+ f1cosα"; ;
-                h16 = "         " + jcqyl*1000 +"-" +System.Convert.ToDouble(gssdwzl)*swArg + "×" + jccd + "×" + "(" + sina + "+0.15" + "×" + cosa + ")";  
+                h16 = "         " + jcqyl*1000 +"-" +System.Convert.ToDouble(gssdwzl)*zlg + "×" + jccd + "×" + "(" + sina + "+0.15" + "×" + cosa + ")";  
                 h17 = "    ＝──────────────────────";
                 h18 = "                " + sina + "+0.015" + "×" + cosa;
 
-                double wmax = (jcqyl*1000 - ((System.Convert.ToDouble(gssdwzl) * swArg  * jccd ) * (sina + 0.15 * cosa))) / (sina + 0.015 * cosa);
+                double wmax = (jcqyl*1000 - ((System.Convert.ToDouble(gssdwzl) * zlg  * jccd ) * (sina + 0.15 * cosa))) / (sina + 0.015 * cosa);
 
 
                 double wmaxb = wmax / 1000;                    
@@ -549,16 +549,16 @@ namespace word20091208
                 wmax  = System.Convert.ToDouble(wmax.ToString("0.0000"));
                 wmaxb = System.Convert.ToDouble(wmaxb.ToString("0.00"));
 
-                h19   = "    ＝" + wmax + "N≈" + wmaxb + "kN > W=" + (dzsb*swArg) + "kN（单钩提升设备车总重）";
+                h19   = "    ＝" + wmax + "N≈" + wmaxb + "kN > W=" + (dzsb*zlg) + "kN（单钩提升设备车总重）";
 
 
 
                 h20 = "（2）计算钢丝绳所受最大静拉力";
                 h21 = " P=W×(sinα+0.015×cosα)+q×L× (sinα+0.15×cosα)";
-                h22 = "  =" + (dzsb*1000*swArg)+ "×(" + sina + "+0.015×" + cosa + ")+" + System.Convert.ToDouble(gssdwzl)*swArg + "×" + jccd + "× (" + sina + "+0.15×" + cosa + ")";
+                h22 = "  =" + (dzsb*1000*zlg)+ "×(" + sina + "+0.015×" + cosa + ")+" + System.Convert.ToDouble(gssdwzl)*zlg + "×" + jccd + "× (" + sina + "+0.15×" + cosa + ")";
 
 
-                double p = dzsb*1000 *swArg * (sina + 0.015 * cosa) + System.Convert.ToDouble(gssdwzl) * swArg * jccd * (sina + 0.15 * cosa);
+                double p = dzsb*1000 *zlg * (sina + 0.015 * cosa) + System.Convert.ToDouble(gssdwzl) * zlg * jccd * (sina + 0.15 * cosa);
                 double pb = p / 1000;
 
                 p  = System.Convert.ToDouble(p.ToString("0.0000"));
@@ -574,7 +574,7 @@ namespace word20091208
                 h26 = "经验算：绞车提升能力和钢丝绳的安全系数满足单钩运输" + dczs + "车设备，单钩提升设备车总重不超过"+dzsb+"t的要求。";
                 #endregion
 
-                if (wmaxb < dzsb*swArg)
+                if (wmaxb < dzsb*zlg)
                 {
                    MessageBox.Show("最大载荷为" + wmaxb + "kN,绞车提升能力不能满足提升" + dzsb + "t的要求，请调整参数（单钩提升总重）！");
                 }
@@ -638,7 +638,7 @@ namespace word20091208
                 string zzsb  = JCTS06.Text;
                 double zzsbzl= System.Convert.ToDouble(JCTS07.Text);
                 string yssb  = JCTS08.Text;
-                double swArg = System.Convert.ToDouble(ZLG.Text);
+                double zlg = System.Convert.ToDouble(ZLG.Text);
                 double dczl  = System.Convert.ToDouble(JCTS09.Text); 
                 double dczs  = System.Convert.ToDouble(JCTS10.Text);
                 double dzsb  = System.Convert.ToDouble(JCTS11.Text);
@@ -743,7 +743,7 @@ namespace word20091208
                 string zzsb  = JCTS06.Text;
                 double zzsbzl= System.Convert.ToDouble(JCTS07.Text);
                 string yssb  = JCTS08.Text;
-                double swArg = System.Convert.ToDouble(ZLG.Text);
+                double zlg = System.Convert.ToDouble(ZLG.Text);
                 double dczl  = System.Convert.ToDouble(JCTS09.Text); 
                 double dczs  = System.Convert.ToDouble(JCTS10.Text);
                 double dzsb  = System.Convert.ToDouble(JCTS11.Text);
@@ -766,7 +766,7 @@ namespace word20091208
                 string sx_st2 = "";
                 string sx_st3 = "";
                 string sx_st4 = "";
-                string yssb_st5 = "";
+                string sx_st5 = "";
 
 
                 if (scc != "无" || scc1 != "无" || scc2 != "无")
@@ -796,7 +796,7 @@ namespace word20091208
 
                 if (tx != "无")
                 {
-                    yssb_st5 = "提升车辆接近斜巷上部" + tx + "时，上车场信把工及时打开斜巷上部" + tx + "，车辆通过后及时关闭。";
+                    sx_st5 = "提升车辆接近斜巷上部" + tx + "时，上车场信把工及时打开斜巷上部" + tx + "，车辆通过后及时关闭。";
                 }
 
                 WordHelper word = new WordHelper();
@@ -835,7 +835,7 @@ namespace word20091208
                     else
                     {
                         y1 = jcmc + "下车场信把工检查提升信号、安全设施，确保信号畅通、安全设施完好。上车场绞车司机到位后，下车场信把工使用三环等标准连接用具（或煤机锚链五环、七环、九环等）将所要提升车辆相连，将钩头与车辆首车相连，挂好保险绳，摘除车辆掩车器，检查确认好后向上车场信把工发提车信号。";
-                        y2 = "上车场信把工接到下车场提升信号后，向下车场信把工发出提升联络信号，下车场信把工发提车信号，上车场信把工打开" + scc2 + "后给绞车司机发信号提车。" + sx_st4 + yssb_st5 + sx_st2 + sx_st1 + "车辆到位后，上车场信把工给绞车司机发停车信号，车辆停稳后，设置好" + scc2 + "，设置好掩车器，摘除绞车的保险绳、钩头和车辆的连接装置。";
+                        y2 = "上车场信把工接到下车场提升信号后，向下车场信把工发出提升联络信号，下车场信把工发提车信号，上车场信把工打开" + scc2 + "后给绞车司机发信号提车。" + sx_st4 + sx_st5 + sx_st2 + sx_st1 + "车辆到位后，上车场信把工给绞车司机发停车信号，车辆停稳后，设置好" + scc2 + "，设置好掩车器，摘除绞车的保险绳、钩头和车辆的连接装置。";
 
 
                         if (jcsx2 == "人力推车")
@@ -884,7 +884,7 @@ namespace word20091208
                     {
                         #region 出车先提或进车先松时 先使用井口绞车
                         y1 = jcmc + "上车场绞车司机到位后，上车场信把工使用三环等标准连接用具（或煤机锚链五环、七环、九环等）将车辆相连，将钩头与车辆尾车相连，挂好保险绳，摘除车辆掩车装置，检查确认好后向下车场信把工发松车信号。";
-                        y2 = "下车场信把工接到上车场松车信号后，向上车场信把工发出松车联络信号，上车场信把工打开上车场" + scc2 + "，上车场信把工给绞车司机发松车信号，绞车司机缓慢松绞车绳，上车场信把工采用人力推车的方式将车辆推至斜巷上车场变坡点，" + sx_st1 + sx_st2 + yssb_st5 + sx_st4 + "车辆到下车场后，下车场信把工发停车信号，车辆停稳后，上车场信把工关闭上车场" + scc2 + "，下车场信把工设置好掩车器，摘除绞车的保险绳和钩头。";
+                        y2 = "下车场信把工接到上车场松车信号后，向上车场信把工发出松车联络信号，上车场信把工打开上车场" + scc2 + "，上车场信把工给绞车司机发松车信号，绞车司机缓慢松绞车绳，上车场信把工采用人力推车的方式将车辆推至斜巷上车场变坡点，" + sx_st1 + sx_st2 + sx_st5 + sx_st4 + "车辆到下车场后，下车场信把工发停车信号，车辆停稳后，上车场信把工关闭上车场" + scc2 + "，下车场信把工设置好掩车器，摘除绞车的保险绳和钩头。";
 
 
 
@@ -1044,19 +1044,19 @@ namespace word20091208
                 h41 = "式中:LE—由绞车至尾轮的钢丝绳长度，LE=" + xdcd + "m。";
 
 
-                double aaa;
+                double xyaqxs;
 
                 if (az < 3.5)
                 {
-                    aaa = 3.5;
+                    xyaqxs = 3.5;
                 }
                 else
                 {
-                    aaa = az;
+                    xyaqxs = az;
                 }
 
-                h42 = "《煤矿安全规程》规定[n]≥3.5。两者比较取大值，[n]=" + aaa + "。";
-                h43 = "n=" + naa + "＞[n]=" + aaa + "";
+                h42 = "《煤矿安全规程》规定[n]≥3.5。两者比较取大值，[n]=" + xyaqxs + "。";
+                h43 = "n=" + naa + "＞[n]=" + xyaqxs + "";
                 h44 = "所以牵引钢丝绳满足安全需要。";
                 h45 = "经验算：" + jcxh + "绞车满足运输" + qysbzz + "t设备的要求。";
                 #endregion
@@ -1065,9 +1065,9 @@ namespace word20091208
                 {
                     MessageBox.Show("所需牵引力为" + fb  +"kN>"+ zdqyl + ",绞车牵引能力不能满足牵引" + qysbzz + "t的要求，请调整参数（牵引设备总重）！");
                 }
-                else if (naa < aaa)
+                else if (naa < xyaqxs)
                 {
-                    MessageBox.Show("钢丝绳的安全系数为" + naa + "<" + aaa +"，不能满足要求，请调整参数（牵引设备总重重）！");
+                    MessageBox.Show("钢丝绳的安全系数为" + naa + "<" + xyaqxs +"，不能满足要求，请调整参数（牵引设备总重重）！");
                 }
                 else if (kw < 1.1)
                 {
