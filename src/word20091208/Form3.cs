@@ -200,7 +200,7 @@ namespace word20091208
         private void Form3_Load(object sender, EventArgs e)
         {            
              
-            System.Windows.Forms.Timer myTimer = new System.Windows.Forms.Timer(); ;            //不能明确对象
+            System.Windows.Forms.Timer myTimer = new System.Windows.Forms.Timer();            //不能明确对象
             myTimer.Tick += new EventHandler(this.timer1_Tick);     //后边不用加（）
             myTimer.Interval = 100;                              //Micrisecond
             myTimer.Enabled = true;
@@ -366,7 +366,7 @@ namespace word20091208
         //绞车型号
         private void JCTS04_SelectedValueChanged(object sender, EventArgs e)
         {
-            string str = JCTS04.Text.ToString();
+            string str = JCTS04.Text;
 
             for (int i = 1; i <= jcsl; i++)
             {
@@ -411,7 +411,7 @@ namespace word20091208
         //钢丝绳类型
         private void JCTS05_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str = JCTS05.Text.ToString();
+            string str = JCTS05.Text;
 
             for (int i = 1; i <= gsssl; i++)
             {
@@ -447,7 +447,7 @@ namespace word20091208
         //运输设备
         private void JCTS06_SelectedValueChanged(object sender, EventArgs e)
         {
-            string str = JCTS06.Text.ToString();
+            string str = JCTS06.Text;
 
             for (int i = 1; i <= zzsbsl; i++)
             {
@@ -534,9 +534,9 @@ namespace word20091208
                 
                 h11 = "L—斜巷长度，" + jccd + "米；";
                 h12 = "（1）计算绳端允许最大载荷" + dzsb* zlg +"kN";
-                h13 = "        Pmax-qL(sinβ+ f2cosβ)"; ;
+                h13 = "        Pmax-qL(sinβ+ f2cosβ)";
                 h14 = "Wmax＝─────────────────";
-                h15 = "       　　 sinα+ f1cosα"; ;
+                h15 = "       　　 sinα+ f1cosα";
                 h16 = "         " + jcqyl*1000 +"-" +System.Convert.ToDouble(gssdwzl)*zlg + "×" + jccd + "×" + "(" + sina + "+0.15" + "×" + cosa + ")";  
                 h17 = "    ＝──────────────────────";
                 h18 = "                " + sina + "+0.015" + "×" + cosa;
@@ -591,8 +591,6 @@ namespace word20091208
                     #region 生成Word文档
                     WordHelper word = new WordHelper();
 
-                    object oMissing = System.Reflection.Missing.Value;
-
                     //创建word对象
                     Microsoft.Office.Interop.Word._Application m_wordApp = (Microsoft.Office.Interop.Word.Application)System.Runtime.InteropServices.Marshal.GetActiveObject("Word.Application");
 
@@ -635,16 +633,13 @@ namespace word20091208
                 double jccd  = System.Convert.ToDouble(JCTS03.Text);
                 string jcjc  = JCTS04.Text;
                 double gssj  = System.Convert.ToDouble(JCTS05.Text);
-                string zzsb  = JCTS06.Text;
                 double zzsbzl= System.Convert.ToDouble(JCTS07.Text);
-                string yssb  = JCTS08.Text;
                 double zlg = System.Convert.ToDouble(ZLG.Text);
                 double dczl  = System.Convert.ToDouble(JCTS09.Text); 
                 double dczs  = System.Convert.ToDouble(JCTS10.Text);
                 double dzsb  = System.Convert.ToDouble(JCTS11.Text);
 
                 string jcbh    = CBjcbh.Text;
-                string jcbh2   = CBjcbh2.Text;
                 string jcgl    = LJCgl.Text;
                 string tx      = CBtx.Text;
                 string tx2     = CBtx2.Text;
@@ -705,8 +700,6 @@ namespace word20091208
 
                 WordHelper word = new WordHelper();
 
-                object oMissing = System.Reflection.Missing.Value;
-
                 //创建word对象
                 Microsoft.Office.Interop.Word._Application m_wordApp = (Microsoft.Office.Interop.Word.Application)System.Runtime.InteropServices.Marshal.GetActiveObject("Word.Application");
 
@@ -738,11 +731,8 @@ namespace word20091208
                 string jcmc  = JCTS01.Text;
                 double jcpd  = System.Convert.ToDouble(JCTS02.Text);
                 double jccd  = System.Convert.ToDouble(JCTS03.Text);
-                string jcjc  = JCTS04.Text;
                 double gssj  = System.Convert.ToDouble(JCTS05.Text);
-                string zzsb  = JCTS06.Text;
                 double zzsbzl= System.Convert.ToDouble(JCTS07.Text);
-                string yssb  = JCTS08.Text;
                 double zlg = System.Convert.ToDouble(ZLG.Text);
                 double dczl  = System.Convert.ToDouble(JCTS09.Text); 
                 double dczs  = System.Convert.ToDouble(JCTS10.Text);
@@ -750,7 +740,6 @@ namespace word20091208
 
                 string jcbh = CBjcbh.Text;
                 string jcbh2 = CBjcbh2.Text;
-                string jcgl = LJCgl.Text;
                 string tx = CBtx.Text;
                 string tx2 = CBtx2.Text;
                 string scc = CBscc.Text;
@@ -800,8 +789,6 @@ namespace word20091208
                 }
 
                 WordHelper word = new WordHelper();
-
-                object oMissing = System.Reflection.Missing.Value;
 
                 //创建word对象
                 Microsoft.Office.Interop.Word._Application m_wordApp = (Microsoft.Office.Interop.Word.Application)System.Runtime.InteropServices.Marshal.GetActiveObject("Word.Application");
@@ -941,12 +928,12 @@ namespace word20091208
             {
                 GSSJ_SelectedIndexChanged(sender, e);
 
-                string xdmc  = XDMC.Text.ToString();
+                string xdmc  = XDMC.Text;
                 double xdpd  = System.Convert.ToDouble(XDPD.Text);
                 double xdcd  = System.Convert.ToDouble(XDCD.Text);
-                string jcxh  = JCXH.Text.ToString();
+                string jcxh  = JCXH.Text;
                 double jcgl  = System.Convert.ToDouble(JCGL.Text);
-                string edss  = EDSS.Text.ToString();
+                string edss  = EDSS.Text;
                 double yxss  = System.Convert.ToDouble(YXSS.Text);
                 double gssj  = System.Convert.ToDouble(GSSJ.Text);
                 double zlg   = System.Convert.ToDouble(ZLJSD.Text);
@@ -1080,8 +1067,6 @@ namespace word20091208
 
 
 
-                    object oMissing = System.Reflection.Missing.Value;
-
                     //创建word对象
                     Microsoft.Office.Interop.Word._Application m_wordApp = (Microsoft.Office.Interop.Word.Application)System.Runtime.InteropServices.Marshal.GetActiveObject("Word.Application");
 
@@ -1128,7 +1113,7 @@ namespace word20091208
         //绞车型号改变
         private void JCXH_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (JCXH.Text.ToString())
+            switch (JCXH.Text)
             {
                 case "SQ-1200/40无极绳":
                     JCGL.Text  = "40";
@@ -1237,7 +1222,7 @@ namespace word20091208
 
         private void GSSJ_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (GSSJ.Text.ToString())
+            switch (GSSJ.Text)
             {
                 case "12":
                     gssdwzl="0.5412";
