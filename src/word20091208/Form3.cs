@@ -202,7 +202,7 @@ namespace word20091208
              
             System.Windows.Forms.Timer myTimer = new System.Windows.Forms.Timer();            //不能明确对象
             myTimer.Tick += new EventHandler(this.timer1_Tick);     //后边不用加（）
-            myTimer.Interval = 100;                              //Micrisecond
+            myTimer.Interval = 100;                              //毫秒
             myTimer.Enabled = true;
             myTimer.Start();
             
